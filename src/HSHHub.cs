@@ -89,15 +89,15 @@ namespace Home_Sheep_Home_Hub
         {
             if (settingsOpen)
             {
-                // The collapsed height keeps the settings group, placed at y 225, out of view. The
-                // taller height reveals it.
-                this.Size = new Size(464, 217);
+                // The collapsed height ends below the settings button and keeps the settings group
+                // out of view. The taller height reveals it. Both keep the form's width.
+                this.ClientSize = new Size(this.ClientSize.Width, settingsButton.Bottom + 12);
                 settingsButton.Text = "Open Settings";
                 settingsOpen = false;
             }
             else
             {
-                this.Size = new Size(464, 385);
+                this.ClientSize = new Size(this.ClientSize.Width, settingsGroup.Bottom + 12);
                 settingsButton.Text = "Close Settings";
                 settingsOpen = true;
             }
@@ -105,9 +105,8 @@ namespace Home_Sheep_Home_Hub
 
         private void openHSH2Button_Click(object sender, EventArgs e)
         {
-            // The outer catch discards any failure of the elevated retry, including a declined
-            // elevation prompt or an empty stored path. The click then carries on to the close
-            // check.
+            // The outer catch reports any failure of the elevated retry, including a declined
+            // elevation prompt or an empty stored path, and leaves the hub open.
             try
             {
                 try
@@ -132,11 +131,12 @@ namespace Home_Sheep_Home_Hub
             }
             catch
             {
-
+                MessageBox.Show("Home Sheep Home 2 could not be opened. Check its file path in the settings.", "HSH Hub");
+                return;
             }
 
-            // The hub exits whenever this option is set, whether or not either launch attempt
-            // started the game.
+            // The hub exits when this option is set and one of the launch attempts started the
+            // game.
             if (Properties.Settings.Default.closeHSHHubWhenOpeningGame)
             {
                 Application.Exit();
@@ -169,10 +169,11 @@ namespace Home_Sheep_Home_Hub
             }
             catch
             {
-
+                MessageBox.Show("Home Sheep Home: Farmageddon Party Edition could not be opened. Check its file path in the settings.", "HSH Hub");
+                return;
             }
 
-            // Exits on the option alone, as above, regardless of launch success.
+            // Exits on the option after a launch, as above.
             if (Properties.Settings.Default.closeHSHHubWhenOpeningGame)
             {
                 Application.Exit();

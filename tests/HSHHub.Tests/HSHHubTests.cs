@@ -53,14 +53,14 @@ namespace Home_Sheep_Home_Hub.Tests
             return (T)hub.Controls.Find(name, true).Single();
         }
 
-        // Answers the next Open dialog from a timer that ticks inside its modal loop: types the
-        // path and presses Open, or presses Cancel when the path is null.
-        static void AnswerOpenDialog(string path)
+        // Answers the next modal dialog with this title from a timer that ticks inside its modal
+        // loop: types the path when one is given, then presses the button.
+        static void AnswerDialog(string title, string button, string path = null)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Text == "Open");
+                Form dialog = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Modal && f.Text == title);
                 if (dialog == null)
                 {
                     return;
@@ -71,7 +71,7 @@ namespace Home_Sheep_Home_Hub.Tests
                 {
                     controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 }
-                controls.OfType<Button>().Single(b => b.Text == (path != null ? "Open" : "Cancel")).PerformClick();
+                controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
             };
             timer.Start();
         }
@@ -101,17 +101,22 @@ namespace Home_Sheep_Home_Hub.Tests
         }
 
         [Fact]
-        public void SettingsButtonOpensAndClosesThePanel()
+        public void SettingsButtonOpensAndClosesThePanelAtTheFormsWidth()
         {
             Open();
             Button settingsButton = Find<Button>("settingsButton");
+            GroupBox settingsGroup = Find<GroupBox>("settingsGroup");
+            GroupBox downloadsGroup = Find<GroupBox>("downloadsGroup");
 
             settingsButton.PerformClick();
-            Assert.Equal(new System.Drawing.Size(464, 385), hub.Size);
+            Assert.True(hub.ClientRectangle.Contains(settingsGroup.Bounds));
+            Assert.True(hub.ClientRectangle.Contains(downloadsGroup.Bounds));
             Assert.Equal("Close Settings", settingsButton.Text);
 
             settingsButton.PerformClick();
-            Assert.Equal(new System.Drawing.Size(464, 217), hub.Size);
+            Assert.True(hub.ClientRectangle.Contains(settingsButton.Bounds));
+            Assert.True(hub.ClientRectangle.Contains(downloadsGroup.Bounds));
+            Assert.True(settingsGroup.Top >= hub.ClientSize.Height);
             Assert.Equal("Open Settings", settingsButton.Text);
         }
 
@@ -122,13 +127,13 @@ namespace Home_Sheep_Home_Hub.Tests
         {
             Open();
 
-            AnswerOpenDialog(StandIn);
+            AnswerDialog("Open", "Open", StandIn);
             Find<Button>(button).PerformClick();
             Settings.Default.Reload();
             Assert.Equal(StandIn, Find<Label>(label).Text);
             Assert.Equal(StandIn, Settings.Default[setting]);
 
-            AnswerOpenDialog(null);
+            AnswerDialog("Open", "Cancel");
             Find<Button>(button).PerformClick();
             Settings.Default.Reload();
             Assert.Equal(StandIn, Find<Label>(label).Text);
@@ -138,7 +143,7 @@ namespace Home_Sheep_Home_Hub.Tests
         [Theory]
         [InlineData("openHSH2Button", "HSH2FilePath")]
         [InlineData("openHSHFButton", "HSHFFilePath")]
-        public void GameButtonStartsTheSavedExecutableAndAnEmptyPathFailsQuietly(string button, string setting)
+        public void GameButtonStartsTheSavedExecutableAndAnEmptyPathLeavesTheHubOpen(string button, string setting)
         {
             Settings.Default[setting] = StandIn;
             Open();
@@ -147,15 +152,17 @@ namespace Home_Sheep_Home_Hub.Tests
             Assert.Equal(new[] { "game-standin.exe started: " + StandIn + " " }, WaitForLogLines(1));
 
             Settings.Default[setting] = "";
+            AnswerDialog("HSH Hub", "OK");
             Find<Button>(button).PerformClick();
             Assert.True(hub.Visible);
         }
 
         [Theory]
-        [InlineData("openHSH2Button")]
-        [InlineData("openHSHFButton")]
-        public void CloseOptionIsSavedAndClosesTheHubEvenWhenTheLaunchFails(string button)
+        [InlineData("openHSH2Button", "HSH2FilePath")]
+        [InlineData("openHSHFButton", "HSHFFilePath")]
+        public void CloseOptionIsSavedAndClosesTheHubAfterALaunch(string button, string setting)
         {
+            Settings.Default[setting] = StandIn;
             Open();
 
             Find<CheckBox>("closeHSHHubWhenOpeningGame").Checked = true;
