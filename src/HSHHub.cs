@@ -115,7 +115,7 @@ namespace Home_Sheep_Home_Hub
                     // repeated with the "runas" verb, which asks Windows for elevated rights.
                     Process.Start(new ProcessStartInfo()
                     {
-                        FileName = string.Format("{0}", Properties.Settings.Default["HSH2FilePath"]),
+                        FileName = Properties.Settings.Default.HSH2FilePath,
                         UseShellExecute = true
                     });
                 } 
@@ -123,7 +123,7 @@ namespace Home_Sheep_Home_Hub
                 {
                     Process.Start(new ProcessStartInfo()
                     {
-                        FileName = string.Format("{0}", Properties.Settings.Default["HSH2FilePath"]),
+                        FileName = Properties.Settings.Default.HSH2FilePath,
                         Verb = "runas",
                         UseShellExecute = true
                     });
@@ -153,7 +153,7 @@ namespace Home_Sheep_Home_Hub
                     // "runas" if the first attempt throws.
                     Process.Start(new ProcessStartInfo()
                     {
-                        FileName = string.Format("{0}", Properties.Settings.Default["HSHFFilePath"]),
+                        FileName = Properties.Settings.Default.HSHFFilePath,
                         UseShellExecute = true
                     });
                 }
@@ -161,7 +161,7 @@ namespace Home_Sheep_Home_Hub
                 {
                     Process.Start(new ProcessStartInfo()
                     {
-                        FileName = string.Format("{0}", Properties.Settings.Default["HSHFFilePath"]),
+                        FileName = Properties.Settings.Default.HSHFFilePath,
                         Verb = "runas",
                         UseShellExecute = true
                     });
